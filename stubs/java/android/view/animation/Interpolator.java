@@ -1,0 +1,6 @@
+// Stand-in for Android's android.view.animation.Interpolator.
+package android.view.animation;
+
+public interface Interpolator {
+    float getInterpolation(float input);
+}
