@@ -1,11 +1,15 @@
 package com.calrato.slidinguppanel;
 
 import android.content.Context;
+import android.view.MotionEvent;
+import android.view.VelocityTracker;
 import android.view.View;
 import android.view.ViewConfiguration;
 import android.view.ViewGroup;
 import android.view.animation.Interpolator;
 import android.widget.OverScroller;
+
+import java.util.Arrays;
 
 /**
  * Lets a custom {@link ViewGroup} drag, settle and fling its child views. The layout creates a
@@ -118,6 +122,20 @@ public class ViewDragHelper {
     private int mDragState;
     private int mActivePointerId = INVALID_POINTER;
     private View mCapturedView;
+    private int mTrackingEdges;
+    private VelocityTracker mVelocityTracker;
+
+    // By pointer id: where it went down and where it was last, the edges it went down on, and of
+    // those the ones that have started a drag or are locked. mPointersDown has a bit for each id
+    // that is down; the rest of a pointer's entries are kept only while its bit is set.
+    private float[] mInitialX = new float[0];
+    private float[] mInitialY = new float[0];
+    private float[] mLastX = new float[0];
+    private float[] mLastY = new float[0];
+    private int[] mInitialEdges = new int[0];
+    private int[] mEdgeDragsStarted = new int[0];
+    private int[] mEdgeDragsLocked = new int[0];
+    private int mPointersDown;
 
     public static ViewDragHelper create(ViewGroup forParent, Callback cb) {
         return create(forParent, (Interpolator) null, cb);
@@ -189,5 +207,441 @@ public class ViewDragHelper {
 
     public boolean isDragging() {
         return mDragState == STATE_DRAGGING;
+    }
+
+    /** The edges of the parent (a mask of {@code EDGE_*}) whose touches and drags are reported. */
+    public void setEdgeTrackingEnabled(int edgeFlags) {
+        mTrackingEdges = edgeFlags;
+    }
+
+    /** Captures a child of the parent for dragging by the pointer given, whatever the callback says. */
+    public void captureChildView(View childView, int activePointerId) {
+        if (childView.getParent() != mParentView) {
+            throw new IllegalArgumentException("The view to capture must be a child of the helper's parent ("
+                    + mParentView + ")");
+        }
+        mCapturedView = childView;
+        mActivePointerId = activePointerId;
+        mCallback.onViewCaptured(childView, activePointerId);
+        setDragState(STATE_DRAGGING);
+    }
+
+    /** Forgets the pointers and their velocity, as if no touch had begun. */
+    public void cancel() {
+        mActivePointerId = INVALID_POINTER;
+        mPointersDown = 0;
+        if (mVelocityTracker != null) {
+            mVelocityTracker.recycle();
+            mVelocityTracker = null;
+        }
+    }
+
+    void setDragState(int state) {
+        if (mDragState != state) {
+            mDragState = state;
+            mCallback.onViewDragStateChanged(state);
+            if (state == STATE_IDLE) {
+                mCapturedView = null;
+            }
+        }
+    }
+
+    /**
+     * Whether a child of {@code v} under the point (x, y), in v's own coordinates, or v itself when
+     * {@code checkV}, can scroll its content the other way to the motion (dx, dy).
+     */
+    protected boolean canScroll(View v, boolean checkV, int dx, int dy, int x, int y) {
+        if (v instanceof ViewGroup) {
+            ViewGroup group = (ViewGroup) v;
+            // The children lie in the group's scrolled content.
+            int contentX = x + v.getScrollX();
+            int contentY = y + v.getScrollY();
+            for (int i = group.getChildCount() - 1; i >= 0; i--) {
+                View child = group.getChildAt(i);
+                if (isViewUnder(child, contentX, contentY) && canScroll(child, true, dx, dy,
+                        contentX - child.getLeft(), contentY - child.getTop())) {
+                    return true;
+                }
+            }
+        }
+        return checkV && (v.canScrollHorizontally(-dx) || v.canScrollVertically(-dy));
+    }
+
+    /**
+     * Reads the parent's touch stream before its children see it. True means the helper is now
+     * dragging a view and the parent should take the rest of the stream.
+     */
+    public boolean shouldInterceptTouchEvent(MotionEvent ev) {
+        int action = ev.getActionMasked();
+        int actionIndex = ev.getActionIndex();
+        trackMovement(ev);
+
+        switch (action) {
+            case MotionEvent.ACTION_DOWN:
+            case MotionEvent.ACTION_POINTER_DOWN: {
+                int pointerId = ev.getPointerId(actionIndex);
+                float x = ev.getX(actionIndex);
+                float y = ev.getY(actionIndex);
+                saveInitialMotion(x, y, pointerId);
+                // A finger that lands on the view as it settles catches it.
+                if (mDragState == STATE_SETTLING && isCapturedViewUnder((int) x, (int) y)) {
+                    tryCaptureViewForDrag(mCapturedView, pointerId);
+                } else if (mDragState == STATE_IDLE) {
+                    reportEdgeTouch(pointerId);
+                }
+                break;
+            }
+            case MotionEvent.ACTION_MOVE:
+                captureByMotion(ev);
+                break;
+            case MotionEvent.ACTION_POINTER_UP:
+                clearMotionHistory(ev.getPointerId(actionIndex));
+                break;
+            case MotionEvent.ACTION_UP:
+            case MotionEvent.ACTION_CANCEL:
+                cancel();
+                break;
+        }
+        return mDragState == STATE_DRAGGING;
+    }
+
+    /** Handles a touch event that the parent took, dragging and releasing the captured view. */
+    public void processTouchEvent(MotionEvent ev) {
+        int action = ev.getActionMasked();
+        int actionIndex = ev.getActionIndex();
+        trackMovement(ev);
+
+        switch (action) {
+            case MotionEvent.ACTION_DOWN:
+            case MotionEvent.ACTION_POINTER_DOWN: {
+                int pointerId = ev.getPointerId(actionIndex);
+                int x = (int) ev.getX(actionIndex);
+                int y = (int) ev.getY(actionIndex);
+                saveInitialMotion(x, y, pointerId);
+                if (mDragState == STATE_IDLE) {
+                    // The stream is the parent's already: no slop to wait for.
+                    tryCaptureViewForDrag(findTopChildUnder(x, y), pointerId);
+                    reportEdgeTouch(pointerId);
+                } else if (isCapturedViewUnder(x, y)) {
+                    tryCaptureViewForDrag(mCapturedView, pointerId);
+                }
+                break;
+            }
+            case MotionEvent.ACTION_MOVE:
+                if (mDragState == STATE_DRAGGING) {
+                    int index = ev.findPointerIndex(mActivePointerId);
+                    if (index < 0 || !isPointerDown(mActivePointerId)) {
+                        // A view captured directly, for a pointer this stream doesn't hold.
+                        break;
+                    }
+                    int dx = (int) (ev.getX(index) - mLastX[mActivePointerId]);
+                    int dy = (int) (ev.getY(index) - mLastY[mActivePointerId]);
+                    dragBy(dx, dy);
+                    saveLastMotion(ev);
+                } else {
+                    captureByMotion(ev);
+                }
+                break;
+            case MotionEvent.ACTION_POINTER_UP: {
+                int pointerId = ev.getPointerId(actionIndex);
+                if (mDragState == STATE_DRAGGING && pointerId == mActivePointerId) {
+                    // Another finger on the view takes the drag over, else the view is released.
+                    for (int i = 0; i < ev.getPointerCount() && mActivePointerId == pointerId; i++) {
+                        int id = ev.getPointerId(i);
+                        if (id != pointerId && isPointerDown(id)
+                                && isCapturedViewUnder((int) ev.getX(i), (int) ev.getY(i))) {
+                            tryCaptureViewForDrag(mCapturedView, id);
+                        }
+                    }
+                    if (mActivePointerId == pointerId) {
+                        releaseWithTrackedVelocity();
+                    }
+                }
+                clearMotionHistory(pointerId);
+                break;
+            }
+            case MotionEvent.ACTION_UP:
+                if (mDragState == STATE_DRAGGING) {
+                    releaseWithTrackedVelocity();
+                }
+                cancel();
+                break;
+            case MotionEvent.ACTION_CANCEL:
+                if (mDragState == STATE_DRAGGING) {
+                    dispatchViewReleased(0, 0);
+                }
+                cancel();
+                break;
+        }
+    }
+
+    /** A down starts a new stream; every event feeds the velocity. */
+    private void trackMovement(MotionEvent ev) {
+        if (ev.getActionMasked() == MotionEvent.ACTION_DOWN) {
+            cancel();
+        }
+        if (mVelocityTracker == null) {
+            mVelocityTracker = VelocityTracker.obtain();
+        }
+        mVelocityTracker.addMovement(ev);
+    }
+
+    /**
+     * For each pointer that is down: reports edge drags, and captures the view under it once it
+     * has moved past the slop in a direction that view can be dragged.
+     */
+    private void captureByMotion(MotionEvent ev) {
+        for (int i = 0; i < ev.getPointerCount(); i++) {
+            int pointerId = ev.getPointerId(i);
+            if (!isPointerDown(pointerId)) {
+                continue;
+            }
+            float x = ev.getX(i);
+            float y = ev.getY(i);
+            float dx = x - mInitialX[pointerId];
+            float dy = y - mInitialY[pointerId];
+            reportNewEdgeDrags(dx, dy, pointerId);
+            if (mDragState == STATE_DRAGGING) {
+                // The edge drag callback captured a view.
+                break;
+            }
+            View toCapture = findTopChildUnder((int) x, (int) y);
+            if (toCapture != null && pastSlop(mCallback.getViewHorizontalDragRange(toCapture) > 0,
+                    mCallback.getViewVerticalDragRange(toCapture) > 0, dx, dy)
+                    && tryCaptureViewForDrag(toCapture, pointerId)) {
+                break;
+            }
+        }
+        saveLastMotion(ev);
+    }
+
+    private boolean tryCaptureViewForDrag(View toCapture, int pointerId) {
+        if (toCapture == mCapturedView && mActivePointerId == pointerId) {
+            return true;
+        }
+        if (toCapture != null && mCallback.tryCaptureView(toCapture, pointerId)) {
+            captureChildView(toCapture, pointerId);
+            return true;
+        }
+        return false;
+    }
+
+    /** Moves the captured view by the pointer's motion, as far as the callback's clamps allow. */
+    private void dragBy(int dx, int dy) {
+        int left = mCapturedView.getLeft();
+        int top = mCapturedView.getTop();
+        if (dx != 0) {
+            left = mCallback.clampViewPositionHorizontal(mCapturedView, left + dx, dx);
+        }
+        if (dy != 0) {
+            top = mCallback.clampViewPositionVertical(mCapturedView, top + dy, dy);
+        }
+        moveCapturedViewTo(left, top);
+    }
+
+    private void moveCapturedViewTo(int left, int top) {
+        int dx = left - mCapturedView.getLeft();
+        int dy = top - mCapturedView.getTop();
+        if (dx != 0) {
+            mCapturedView.offsetLeftAndRight(dx);
+        }
+        if (dy != 0) {
+            mCapturedView.offsetTopAndBottom(dy);
+        }
+        if (dx != 0 || dy != 0) {
+            mCallback.onViewPositionChanged(mCapturedView, left, top, dx, dy);
+        }
+    }
+
+    private void releaseWithTrackedVelocity() {
+        mVelocityTracker.computeCurrentVelocity(1000, mMaxVelocity);
+        dispatchViewReleased(clampVelocity(mVelocityTracker.getXVelocity(mActivePointerId)),
+                clampVelocity(mVelocityTracker.getYVelocity(mActivePointerId)));
+    }
+
+    /** Too slow to count is no speed at all; too fast is cut to the maximum. */
+    private float clampVelocity(float velocity) {
+        float speed = Math.abs(velocity);
+        if (speed < mMinVelocity) {
+            return 0;
+        }
+        return speed > mMaxVelocity ? Math.copySign(mMaxVelocity, velocity) : velocity;
+    }
+
+    private void dispatchViewReleased(float xvel, float yvel) {
+        mCallback.onViewReleased(mCapturedView, xvel, yvel);
+        if (mDragState == STATE_DRAGGING) {
+            // The callback didn't settle the view.
+            setDragState(STATE_IDLE);
+        }
+    }
+
+    private void saveInitialMotion(float x, float y, int pointerId) {
+        if (mInitialX.length <= pointerId) {
+            int size = pointerId + 1;
+            mInitialX = Arrays.copyOf(mInitialX, size);
+            mInitialY = Arrays.copyOf(mInitialY, size);
+            mLastX = Arrays.copyOf(mLastX, size);
+            mLastY = Arrays.copyOf(mLastY, size);
+            mInitialEdges = Arrays.copyOf(mInitialEdges, size);
+            mEdgeDragsStarted = Arrays.copyOf(mEdgeDragsStarted, size);
+            mEdgeDragsLocked = Arrays.copyOf(mEdgeDragsLocked, size);
+        }
+        mInitialX[pointerId] = mLastX[pointerId] = x;
+        mInitialY[pointerId] = mLastY[pointerId] = y;
+        mInitialEdges[pointerId] = getEdgesTouched((int) x, (int) y);
+        mEdgeDragsStarted[pointerId] = 0;
+        mEdgeDragsLocked[pointerId] = 0;
+        mPointersDown |= 1 << pointerId;
+    }
+
+    private void saveLastMotion(MotionEvent ev) {
+        for (int i = 0; i < ev.getPointerCount(); i++) {
+            int pointerId = ev.getPointerId(i);
+            if (isPointerDown(pointerId)) {
+                mLastX[pointerId] = ev.getX(i);
+                mLastY[pointerId] = ev.getY(i);
+            }
+        }
+    }
+
+    private void clearMotionHistory(int pointerId) {
+        mPointersDown &= ~(1 << pointerId);
+    }
+
+    /** Whether the pointer with this id is down in the current stream. */
+    public boolean isPointerDown(int pointerId) {
+        return (mPointersDown & (1 << pointerId)) != 0;
+    }
+
+    /** Whether any pointer that is down has moved past the slop in the directions given. */
+    public boolean checkTouchSlop(int directions) {
+        for (int pointerId = 0; pointerId < mInitialX.length; pointerId++) {
+            if (checkTouchSlop(directions, pointerId)) {
+                return true;
+            }
+        }
+        return false;
+    }
+
+    /** Whether the pointer, if down, has moved past the slop in the directions given. */
+    public boolean checkTouchSlop(int directions, int pointerId) {
+        return isPointerDown(pointerId) && pastSlop((directions & DIRECTION_HORIZONTAL) != 0,
+                (directions & DIRECTION_VERTICAL) != 0,
+                mLastX[pointerId] - mInitialX[pointerId], mLastY[pointerId] - mInitialY[pointerId]);
+    }
+
+    /** Past the slop along one axis, or by distance when both count. */
+    private boolean pastSlop(boolean horizontal, boolean vertical, float dx, float dy) {
+        if (horizontal && vertical) {
+            return dx * dx + dy * dy > mTouchSlop * mTouchSlop;
+        }
+        if (horizontal) {
+            return Math.abs(dx) > mTouchSlop;
+        }
+        return vertical && Math.abs(dy) > mTouchSlop;
+    }
+
+    /** Whether any pointer that is down went down on one of the edges given. */
+    public boolean isEdgeTouched(int edges) {
+        for (int pointerId = 0; pointerId < mInitialEdges.length; pointerId++) {
+            if (isEdgeTouched(edges, pointerId)) {
+                return true;
+            }
+        }
+        return false;
+    }
+
+    /** Whether the pointer, if down, went down on one of the edges given. */
+    public boolean isEdgeTouched(int edges, int pointerId) {
+        return isPointerDown(pointerId) && (mInitialEdges[pointerId] & edges) != 0;
+    }
+
+    /** The parent's edges whose band holds the point, in the parent's coordinates. */
+    private int getEdgesTouched(int x, int y) {
+        int edges = 0;
+        if (x < mEdgeSize) {
+            edges |= EDGE_LEFT;
+        }
+        if (y < mEdgeSize) {
+            edges |= EDGE_TOP;
+        }
+        if (x >= mParentView.getWidth() - mEdgeSize) {
+            edges |= EDGE_RIGHT;
+        }
+        if (y >= mParentView.getHeight() - mEdgeSize) {
+            edges |= EDGE_BOTTOM;
+        }
+        return edges;
+    }
+
+    private void reportEdgeTouch(int pointerId) {
+        int edges = mInitialEdges[pointerId] & mTrackingEdges;
+        if (edges != 0) {
+            mCallback.onEdgeTouched(edges, pointerId);
+        }
+    }
+
+    private void reportNewEdgeDrags(float dx, float dy, int pointerId) {
+        int started = 0;
+        if (isNewEdgeDrag(dx, dy, pointerId, EDGE_LEFT)) {
+            started |= EDGE_LEFT;
+        }
+        if (isNewEdgeDrag(dy, dx, pointerId, EDGE_TOP)) {
+            started |= EDGE_TOP;
+        }
+        if (isNewEdgeDrag(dx, dy, pointerId, EDGE_RIGHT)) {
+            started |= EDGE_RIGHT;
+        }
+        if (isNewEdgeDrag(dy, dx, pointerId, EDGE_BOTTOM)) {
+            started |= EDGE_BOTTOM;
+        }
+        if (started != 0) {
+            mEdgeDragsStarted[pointerId] |= started;
+            mCallback.onEdgeDragStarted(started, pointerId);
+        }
+    }
+
+    /**
+     * Whether a pointer that went down on this tracked edge now starts a drag from it: across the
+     * edge by {@code across}, along it by {@code along}. A motion mostly along the edge may be locked
+     * out by the callback for the rest of the stream.
+     */
+    private boolean isNewEdgeDrag(float across, float along, int pointerId, int edge) {
+        if ((mInitialEdges[pointerId] & mTrackingEdges & edge) == 0
+                || ((mEdgeDragsStarted[pointerId] | mEdgeDragsLocked[pointerId]) & edge) != 0) {
+            return false;
+        }
+        float absAcross = Math.abs(across);
+        float absAlong = Math.abs(along);
+        if (absAcross <= mTouchSlop && absAlong <= mTouchSlop) {
+            return false;
+        }
+        if (absAcross < absAlong * 0.5f && mCallback.onEdgeLock(edge)) {
+            mEdgeDragsLocked[pointerId] |= edge;
+            return false;
+        }
+        return absAcross > mTouchSlop;
+    }
+
+    /** The topmost child, in the callback's drawing order, whose bounds hold the point; else null. */
+    public View findTopChildUnder(int x, int y) {
+        for (int i = mParentView.getChildCount() - 1; i >= 0; i--) {
+            View child = mParentView.getChildAt(mCallback.getOrderedChildIndex(i));
+            if (isViewUnder(child, x, y)) {
+                return child;
+            }
+        }
+        return null;
+    }
+
+    /** Whether the point, in the parent's coordinates, lies within the view's bounds. */
+    public boolean isViewUnder(View view, int x, int y) {
+        return view != null && x >= view.getLeft() && x < view.getRight()
+                && y >= view.getTop() && y < view.getBottom();
+    }
+
+    public boolean isCapturedViewUnder(int x, int y) {
+        return isViewUnder(mCapturedView, x, y);
     }
 }
