@@ -37,6 +37,9 @@ public class ViewDragHelper {
     public static final int DIRECTION_ALL = DIRECTION_HORIZONTAL | DIRECTION_VERTICAL;
 
     private static final int EDGE_SIZE_DP = 20;
+    /** A settle over a whole drag range, with no velocity, takes this long in ms. */
+    private static final int BASE_SETTLE_DURATION = 256;
+    private static final int MAX_SETTLE_DURATION = 600;
 
     /** Settling eases out on the curve (t - 1)^5 + 1 unless the creator gives another. */
     private static final Interpolator QUINTIC_EASE_OUT = new Interpolator() {
@@ -124,6 +127,16 @@ public class ViewDragHelper {
     private View mCapturedView;
     private int mTrackingEdges;
     private VelocityTracker mVelocityTracker;
+    private boolean mReleaseInProgress;
+    private float mReleaseXVelocity;
+    private float mReleaseYVelocity;
+
+    private final Runnable mSetIdleRunnable = new Runnable() {
+        @Override
+        public void run() {
+            setDragState(STATE_IDLE);
+        }
+    };
 
     // By pointer id: where it went down and where it was last, the edges it went down on, and of
     // those the ones that have started a drag or are locked. mPointersDown has a bit for each id
@@ -234,6 +247,112 @@ public class ViewDragHelper {
             mVelocityTracker.recycle();
             mVelocityTracker = null;
         }
+    }
+
+    /** Ends a settle at its end point, then forgets the pointers and goes idle. */
+    public void abort() {
+        cancel();
+        if (mDragState == STATE_SETTLING) {
+            mScroller.abortAnimation();
+            moveCapturedViewTo(mScroller.getFinalX(), mScroller.getFinalY());
+        }
+        setDragState(STATE_IDLE);
+    }
+
+    /**
+     * Starts the child sliding to (finalLeft, finalTop); {@link #continueSettling} moves it on.
+     * False when it stands there already.
+     */
+    public boolean smoothSlideViewTo(View child, int finalLeft, int finalTop) {
+        mCapturedView = child;
+        mActivePointerId = INVALID_POINTER;
+        return forceSettleCapturedViewAt(finalLeft, finalTop, 0, 0);
+    }
+
+    /**
+     * Settles the released view at (finalLeft, finalTop), starting at the speed it was let go
+     * with. Only from {@link Callback#onViewReleased}. False when it stands there already.
+     */
+    public boolean settleCapturedViewAt(int finalLeft, int finalTop) {
+        if (!mReleaseInProgress) {
+            throw new IllegalStateException("settleCapturedViewAt may only be called from Callback#onViewReleased");
+        }
+        return forceSettleCapturedViewAt(finalLeft, finalTop, (int) mReleaseXVelocity, (int) mReleaseYVelocity);
+    }
+
+    /**
+     * Flings the released view on at the speed it was let go with, to stop within the bounds
+     * given. Only from {@link Callback#onViewReleased}.
+     */
+    public void flingCapturedView(int minLeft, int minTop, int maxLeft, int maxTop) {
+        if (!mReleaseInProgress) {
+            throw new IllegalStateException("flingCapturedView may only be called from Callback#onViewReleased");
+        }
+        mScroller.fling(mCapturedView.getLeft(), mCapturedView.getTop(),
+                (int) mReleaseXVelocity, (int) mReleaseYVelocity, minLeft, maxLeft, minTop, maxTop);
+        setDragState(STATE_SETTLING);
+    }
+
+    private boolean forceSettleCapturedViewAt(int finalLeft, int finalTop, int xvel, int yvel) {
+        int dx = finalLeft - mCapturedView.getLeft();
+        int dy = finalTop - mCapturedView.getTop();
+        if (dx == 0 && dy == 0) {
+            mScroller.abortAnimation();
+            setDragState(STATE_IDLE);
+            mCapturedView = null;
+            return false;
+        }
+        View child = mCapturedView;
+        int duration = Math.max(axisSettleDuration(dx, xvel, mCallback.getViewHorizontalDragRange(child)),
+                axisSettleDuration(dy, yvel, mCallback.getViewVerticalDragRange(child)));
+        mScroller.startScroll(child.getLeft(), child.getTop(), dx, dy, duration);
+        setDragState(STATE_SETTLING);
+        return true;
+    }
+
+    /**
+     * How long a settle takes to cover {@code delta} along one axis. A release's speed is kept:
+     * the ease-out starts at five times the mean speed, so the time is five times the distance
+     * over the velocity. At no speed it is the base time scaled by the share of the drag range.
+     */
+    private int axisSettleDuration(int delta, int velocity, int range) {
+        if (delta == 0) {
+            return 0;
+        }
+        float duration;
+        if (velocity != 0) {
+            duration = 5000f * Math.abs(delta) / Math.abs(velocity);
+        } else {
+            duration = range > 0 ? (float) BASE_SETTLE_DURATION * Math.abs(delta) / range : BASE_SETTLE_DURATION;
+        }
+        return Math.min((int) duration, MAX_SETTLE_DURATION);
+    }
+
+    /**
+     * Moves a settling view to where the scroller is now; call it each frame. At the end the
+     * helper goes idle, through {@code parent.post} when {@code deferCallbacks} is true. Returns
+     * whether it is still settling.
+     */
+    public boolean continueSettling(boolean deferCallbacks) {
+        if (mDragState == STATE_SETTLING) {
+            boolean keepGoing = mScroller.computeScrollOffset();
+            int x = mScroller.getCurrX();
+            int y = mScroller.getCurrY();
+            moveCapturedViewTo(x, y);
+            if (keepGoing && x == mScroller.getFinalX() && y == mScroller.getFinalY()) {
+                // The view is there: the rest of the curve would move it nowhere.
+                mScroller.abortAnimation();
+                keepGoing = false;
+            }
+            if (!keepGoing) {
+                if (deferCallbacks) {
+                    mParentView.post(mSetIdleRunnable);
+                } else {
+                    setDragState(STATE_IDLE);
+                }
+            }
+        }
+        return mDragState == STATE_SETTLING;
     }
 
     void setDragState(int state) {
@@ -469,7 +588,14 @@ public class ViewDragHelper {
     }
 
     private void dispatchViewReleased(float xvel, float yvel) {
-        mCallback.onViewReleased(mCapturedView, xvel, yvel);
+        mReleaseXVelocity = xvel;
+        mReleaseYVelocity = yvel;
+        mReleaseInProgress = true;
+        try {
+            mCallback.onViewReleased(mCapturedView, xvel, yvel);
+        } finally {
+            mReleaseInProgress = false;
+        }
         if (mDragState == STATE_DRAGGING) {
             // The callback didn't settle the view.
             setDragState(STATE_IDLE);
