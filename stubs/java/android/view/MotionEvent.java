@@ -30,10 +30,6 @@ public final class MotionEvent {
     public void recycle() {
     }
 
-    public int getAction() {
-        return mAction;
-    }
-
     public int getActionMasked() {
         return mAction & ACTION_MASK;
     }
@@ -52,14 +48,6 @@ public final class MotionEvent {
 
     public int findPointerIndex(int pointerId) {
         return pointerId == 0 ? 0 : -1;
-    }
-
-    public float getX() {
-        return mX;
-    }
-
-    public float getY() {
-        return mY;
     }
 
     public float getX(int pointerIndex) {

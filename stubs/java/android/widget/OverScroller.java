@@ -83,10 +83,6 @@ public class OverScroller {
         return mFinalY;
     }
 
-    public final boolean isFinished() {
-        return mFinished;
-    }
-
     public void abortAnimation() {
         mCurrX = mFinalX;
         mCurrY = mFinalY;
