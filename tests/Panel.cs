@@ -8,14 +8,13 @@ using Android.Widget;
 namespace Com.Calrato.Slidinguppanel.Tests
 {
 	/// <summary>
-	/// A callback that captures its target, clamps it into the bounds it is given, and writes
-	/// down what it is told.
+	/// A callback that captures its target, lets it move up and down no higher than it is
+	/// told, and writes down what it is told.
 	/// </summary>
 	class Recorder : ViewDragHelper.Callback {
 		public readonly List<string> Calls = new List<string> ();
 		public View Target;
-		public int HorizontalRange, VerticalRange;
-		public int MinLeft, MaxLeft = 480, MinTop, MaxTop = 800;
+		public int VerticalRange, MinTop;
 		public bool LockEdges, Reversed;
 		public Action<View, float, float> Release;
 
@@ -26,10 +25,8 @@ namespace Com.Calrato.Slidinguppanel.Tests
 		public override void OnEdgeTouched (int edges, int pointerId) => Calls.Add ($"edge touched {edges}");
 		public override void OnEdgeDragStarted (int edges, int pointerId) => Calls.Add ($"edge drag {edges}");
 		public override bool OnEdgeLock (int edges) => LockEdges;
-		public override int GetViewHorizontalDragRange (View child) => HorizontalRange;
 		public override int GetViewVerticalDragRange (View child) => VerticalRange;
-		public override int ClampViewPositionHorizontal (View child, int left, int dx) => Math.Max (MinLeft, Math.Min (left, MaxLeft));
-		public override int ClampViewPositionVertical (View child, int top, int dy) => Math.Max (MinTop, Math.Min (top, MaxTop));
+		public override int ClampViewPositionVertical (View child, int top, int dy) => Math.Max (MinTop, top);
 		public override int GetOrderedChildIndex (int index) => Reversed ? 1 - index : base.GetOrderedChildIndex (index);
 
 		public override void OnViewReleased (View view, float xvel, float yvel)
