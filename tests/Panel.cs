@@ -17,10 +17,17 @@ namespace Com.Calrato.Slidinguppanel.Tests
 		public int VerticalRange, MinTop;
 		public bool LockEdges, Reversed;
 		public Action<View, float, float> Release;
+		public Action<int> StateChanged;
 
 		public override bool TryCaptureView (View child, int pointerId) => child == Target;
 		public override void OnViewCaptured (View child, int pointerId) => Calls.Add ($"captured {pointerId}");
-		public override void OnViewDragStateChanged (int state) => Calls.Add ($"state {state}");
+
+		public override void OnViewDragStateChanged (int state)
+		{
+			Calls.Add ($"state {state}");
+			StateChanged?.Invoke (state);
+		}
+
 		public override void OnViewPositionChanged (View view, int left, int top, int dx, int dy) => Calls.Add ($"moved {left},{top} by {dx},{dy}");
 		public override void OnEdgeTouched (int edges, int pointerId) => Calls.Add ($"edge touched {edges}");
 		public override void OnEdgeDragStarted (int edges, int pointerId) => Calls.Add ($"edge drag {edges}");

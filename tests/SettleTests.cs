@@ -54,6 +54,15 @@ namespace Com.Calrato.Slidinguppanel.Tests
 			Assert.False (panel.Helper.SmoothSlideViewTo (panel.Child, 0, 300));
 			Assert.Equal (ViewDragHelper.StateIdle, panel.Helper.ViewDragState);
 			Assert.Null (panel.Helper.CapturedView);
+
+			// A callback may start the next slide as one ends.
+			panel.Callback.StateChanged = state => {
+				if (state == ViewDragHelper.StateIdle && panel.Child.Top > 250)
+					panel.Helper.SmoothSlideViewTo (panel.Child, 0, 250);
+			};
+			panel.Helper.SmoothSlideViewTo (panel.Child, 0, 350);
+			Settle (panel.Helper);
+			Assert.Equal (250, panel.Child.Top);
 		}
 
 		[Fact]

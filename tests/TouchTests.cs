@@ -37,6 +37,14 @@ namespace Com.Calrato.Slidinguppanel.Tests
 			Assert.Equal (450, panel.Child.Top);
 			Assert.Equal (ViewDragHelper.StateIdle, panel.Helper.ViewDragState);
 			Assert.Null (panel.Helper.CapturedView);
+
+			// Event times count from boot: a day of it must not blur the velocity.
+			const long Day = 86400000;
+			panel.Callback.Calls.Clear ();
+			panel.Process (Down, Day, 240, 460);
+			panel.Process (Move, Day + 10, 240, 440);
+			panel.Process (Up, Day + 20, 240, 430);
+			Assert.Contains ("released 0,-1500", panel.Callback.Calls);
 		}
 
 		[Fact]

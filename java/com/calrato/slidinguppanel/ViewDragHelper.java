@@ -359,7 +359,8 @@ public class ViewDragHelper {
         if (mDragState != state) {
             mDragState = state;
             mCallback.onViewDragStateChanged(state);
-            if (state == STATE_IDLE) {
+            // The callback may have started the next drag or settle already.
+            if (mDragState == STATE_IDLE) {
                 mCapturedView = null;
             }
         }

@@ -10,7 +10,7 @@ import java.util.Map;
 public final class VelocityTracker {
     private static final long HORIZON_MS = 100;
 
-    private final Map<Integer, List<float[]>> mSamples = new HashMap<>();
+    private final Map<Integer, List<double[]>> mSamples = new HashMap<>();
     private final Map<Integer, float[]> mVelocities = new HashMap<>();
 
     private VelocityTracker() {
@@ -25,27 +25,27 @@ public final class VelocityTracker {
             clear();
         }
         for (int i = 0; i < event.getPointerCount(); i++) {
-            List<float[]> samples = mSamples.computeIfAbsent(event.getPointerId(i), id -> new ArrayList<>());
-            samples.add(new float[] {event.getEventTime(), event.getX(i), event.getY(i)});
+            List<double[]> samples = mSamples.computeIfAbsent(event.getPointerId(i), id -> new ArrayList<>());
+            samples.add(new double[] {event.getEventTime(), event.getX(i), event.getY(i)});
         }
     }
 
     /** Velocities in pixels per {@code units} ms, each axis cut to {@code maxVelocity}. */
     public void computeCurrentVelocity(int units, float maxVelocity) {
         mVelocities.clear();
-        for (Map.Entry<Integer, List<float[]>> entry : mSamples.entrySet()) {
-            List<float[]> samples = entry.getValue();
-            float[] last = samples.get(samples.size() - 1);
-            float[] first = last;
-            for (float[] sample : samples) {
+        for (Map.Entry<Integer, List<double[]>> entry : mSamples.entrySet()) {
+            List<double[]> samples = entry.getValue();
+            double[] last = samples.get(samples.size() - 1);
+            double[] first = last;
+            for (double[] sample : samples) {
                 if (last[0] - sample[0] <= HORIZON_MS) {
                     first = sample;
                     break;
                 }
             }
-            float dt = last[0] - first[0];
-            float vx = dt > 0 ? (last[1] - first[1]) * units / dt : 0;
-            float vy = dt > 0 ? (last[2] - first[2]) * units / dt : 0;
+            double dt = last[0] - first[0];
+            float vx = dt > 0 ? (float) ((last[1] - first[1]) * units / dt) : 0;
+            float vy = dt > 0 ? (float) ((last[2] - first[2]) * units / dt) : 0;
             mVelocities.put(entry.getKey(), new float[] {cut(vx, maxVelocity), cut(vy, maxVelocity)});
         }
     }
