@@ -138,7 +138,7 @@ namespace Android.Runtime
 		{
 			string home = Environment.GetEnvironmentVariable ("JAVA_HOME");
 			string lib = new [] { home == null ? null : Path.Combine (home, "lib/server/libjvm.so") }
-				.Concat (Directory.GetDirectories ("/usr/lib/jvm").OrderBy (d => d).Select (d => Path.Combine (d, "lib/server/libjvm.so")))
+				.Concat (new [] { "/usr/lib/jvm" }.Where (Directory.Exists).SelectMany (d => Directory.GetDirectories (d).OrderBy (jdk => jdk)).Select (d => Path.Combine (d, "lib/server/libjvm.so")))
 				.FirstOrDefault (File.Exists) ?? throw new DllNotFoundException ("libjvm.so: set JAVA_HOME to a JDK");
 			IntPtr handle = dlopen (lib, 2 /* RTLD_NOW */);
 			if (handle == IntPtr.Zero)
