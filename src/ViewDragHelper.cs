@@ -12,32 +12,32 @@ namespace Com.Calrato.Slidinguppanel
 		/// named in Register.
 		/// </summary>
 		[Register ("DIRECTION_ALL")]
-		public const int DirectionAll = (int) 3;
+		public const int DirectionAll = 3;
 
 		[Register ("DIRECTION_HORIZONTAL")]
-		public const int DirectionHorizontal = (int) 1;
+		public const int DirectionHorizontal = 1;
 
 		[Register ("DIRECTION_VERTICAL")]
-		public const int DirectionVertical = (int) 2;
+		public const int DirectionVertical = 2;
 
 		/// <summary>
 		/// Each single edge is one bit, so edges combine with OR and are tested with AND. EdgeAll
 		/// is 1 | 2 | 4 | 8 = 15, and EdgeLeft | EdgeTop is 5.
 		/// </summary>
 		[Register ("EDGE_ALL")]
-		public const int EdgeAll = (int) 15;
+		public const int EdgeAll = 15;
 
 		[Register ("EDGE_BOTTOM")]
-		public const int EdgeBottom = (int) 8;
+		public const int EdgeBottom = 8;
 
 		[Register ("EDGE_LEFT")]
 		public const int EdgeLeft = 1;
 
 		[Register ("EDGE_RIGHT")]
-		public const int EdgeRight = (int) 2;
+		public const int EdgeRight = 2;
 
 		[Register ("EDGE_TOP")]
-		public const int EdgeTop = (int) 4;
+		public const int EdgeTop = 4;
 
 		/// <summary>
 		/// Pointer IDs from touch events start at 0. Test for no pointer against this value, never
@@ -51,13 +51,13 @@ namespace Com.Calrato.Slidinguppanel
 		/// for equality instead of testing bits.
 		/// </summary>
 		[Register ("STATE_DRAGGING")]
-		public const int StateDragging = (int) 1;
+		public const int StateDragging = 1;
 
 		[Register ("STATE_IDLE")]
 		public const int StateIdle = 0;
 
 		[Register ("STATE_SETTLING")]
-		public const int StateSettling = (int) 2;
+		public const int StateSettling = 2;
 		/// <summary>
 		/// FindClass fills this in on first use with a reference to the Java class. Later reads
 		/// reuse it rather than searching for the class again.
