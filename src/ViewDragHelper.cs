@@ -428,12 +428,10 @@ namespace Com.Calrato.Slidinguppanel
 			__args [3] = new JValue (p3);
 			__args [4] = new JValue (p4);
 			__args [5] = new JValue (p5);
-			bool __ret;
 			if (GetType () == ThresholdType)
-				__ret = JNIEnv.CallBooleanMethod  (Handle, id_canScroll_Landroid_view_View_ZIIII, __args);
+				return JNIEnv.CallBooleanMethod  (Handle, id_canScroll_Landroid_view_View_ZIIII, __args);
 			else
-				__ret = JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "canScroll", "(Landroid/view/View;ZIIII)Z"), __args);
-			return __ret;
+				return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "canScroll", "(Landroid/view/View;ZIIII)Z"), __args);
 		}
 
 		static Delegate cb_cancel;
@@ -903,12 +901,10 @@ namespace Com.Calrato.Slidinguppanel
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
 			__args [2] = new JValue (p2);
-			bool __ret;
 			if (GetType () == ThresholdType)
-				__ret = JNIEnv.CallBooleanMethod  (Handle, id_isViewUnder_Landroid_view_View_II, __args);
+				return JNIEnv.CallBooleanMethod  (Handle, id_isViewUnder_Landroid_view_View_II, __args);
 			else
-				__ret = JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isViewUnder", "(Landroid/view/View;II)Z"), __args);
-			return __ret;
+				return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isViewUnder", "(Landroid/view/View;II)Z"), __args);
 		}
 
 		static Delegate cb_processTouchEvent_Landroid_view_MotionEvent_;
@@ -1036,14 +1032,12 @@ namespace Com.Calrato.Slidinguppanel
 				id_shouldInterceptTouchEvent_Landroid_view_MotionEvent_ = JNIEnv.GetMethodID (class_ref, "shouldInterceptTouchEvent", "(Landroid/view/MotionEvent;)Z");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			bool __ret;
 			// The result is a JNI boolean, matching the Z at the end of the signature used for the
 			// lookup above.
 			if (GetType () == ThresholdType)
-				__ret = JNIEnv.CallBooleanMethod  (Handle, id_shouldInterceptTouchEvent_Landroid_view_MotionEvent_, __args);
+				return JNIEnv.CallBooleanMethod  (Handle, id_shouldInterceptTouchEvent_Landroid_view_MotionEvent_, __args);
 			else
-				__ret = JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "shouldInterceptTouchEvent", "(Landroid/view/MotionEvent;)Z"), __args);
-			return __ret;
+				return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "shouldInterceptTouchEvent", "(Landroid/view/MotionEvent;)Z"), __args);
 		}
 
 		static Delegate cb_smoothSlideViewTo_Landroid_view_View_II;
@@ -1076,13 +1070,11 @@ namespace Com.Calrato.Slidinguppanel
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
 			__args [2] = new JValue (p2);
-			bool __ret;
 			// The view, then two ints, in signature order; the result comes back as a JNI boolean.
 			if (GetType () == ThresholdType)
-				__ret = JNIEnv.CallBooleanMethod  (Handle, id_smoothSlideViewTo_Landroid_view_View_II, __args);
+				return JNIEnv.CallBooleanMethod  (Handle, id_smoothSlideViewTo_Landroid_view_View_II, __args);
 			else
-				__ret = JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "smoothSlideViewTo", "(Landroid/view/View;II)Z"), __args);
-			return __ret;
+				return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "smoothSlideViewTo", "(Landroid/view/View;II)Z"), __args);
 		}
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.calrato.slidinguppanel']/class[@name='ViewDragHelper.Callback']"
@@ -1189,15 +1181,13 @@ namespace Com.Calrato.Slidinguppanel
 				__args [0] = new JValue (p0);
 				__args [1] = new JValue (p1);
 				__args [2] = new JValue (p2);
-				int __ret;
 				// A managed override that calls base lands here with its subclass type. The
 				// non-virtual branch then runs Java's own clampViewPositionHorizontal and does not
 				// loop back into the override.
 				if (GetType () == ThresholdType)
-					__ret = JNIEnv.CallIntMethod  (Handle, id_clampViewPositionHorizontal_Landroid_view_View_II, __args);
+					return JNIEnv.CallIntMethod  (Handle, id_clampViewPositionHorizontal_Landroid_view_View_II, __args);
 				else
-					__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "clampViewPositionHorizontal", "(Landroid/view/View;II)I"), __args);
-				return __ret;
+					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "clampViewPositionHorizontal", "(Landroid/view/View;II)I"), __args);
 			}
 			static Delegate cb_clampViewPositionVertical_Landroid_view_View_II;
 			static IntPtr id_clampViewPositionVertical_Landroid_view_View_II;
@@ -1231,14 +1221,12 @@ namespace Com.Calrato.Slidinguppanel
 				__args [0] = new JValue (p0);
 				__args [1] = new JValue (p1);
 				__args [2] = new JValue (p2);
-				int __ret;
 				// As with the horizontal version, a call to base from a managed override is pinned
 				// to the Java method by the non-virtual branch.
 				if (GetType () == ThresholdType)
-					__ret = JNIEnv.CallIntMethod  (Handle, id_clampViewPositionVertical_Landroid_view_View_II, __args);
+					return JNIEnv.CallIntMethod  (Handle, id_clampViewPositionVertical_Landroid_view_View_II, __args);
 				else
-					__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "clampViewPositionVertical", "(Landroid/view/View;II)I"), __args);
-				return __ret;
+					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "clampViewPositionVertical", "(Landroid/view/View;II)I"), __args);
 			}
 			static Delegate cb_getOrderedChildIndex_I;
 			static IntPtr id_getOrderedChildIndex_I;
@@ -1306,12 +1294,10 @@ namespace Com.Calrato.Slidinguppanel
 					id_getViewHorizontalDragRange_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "getViewHorizontalDragRange", "(Landroid/view/View;)I");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				int __ret;
 				if (GetType () == ThresholdType)
-					__ret = JNIEnv.CallIntMethod  (Handle, id_getViewHorizontalDragRange_Landroid_view_View_, __args);
+					return JNIEnv.CallIntMethod  (Handle, id_getViewHorizontalDragRange_Landroid_view_View_, __args);
 				else
-					__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getViewHorizontalDragRange", "(Landroid/view/View;)I"), __args);
-				return __ret;
+					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getViewHorizontalDragRange", "(Landroid/view/View;)I"), __args);
 			}
 			static Delegate cb_getViewVerticalDragRange_Landroid_view_View_;
 			static IntPtr id_getViewVerticalDragRange_Landroid_view_View_;
@@ -1343,12 +1329,10 @@ namespace Com.Calrato.Slidinguppanel
 					id_getViewVerticalDragRange_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "getViewVerticalDragRange", "(Landroid/view/View;)I");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				int __ret;
 				if (GetType () == ThresholdType)
-					__ret = JNIEnv.CallIntMethod  (Handle, id_getViewVerticalDragRange_Landroid_view_View_, __args);
+					return JNIEnv.CallIntMethod  (Handle, id_getViewVerticalDragRange_Landroid_view_View_, __args);
 				else
-					__ret = JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getViewVerticalDragRange", "(Landroid/view/View;)I"), __args);
-				return __ret;
+					return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getViewVerticalDragRange", "(Landroid/view/View;)I"), __args);
 			}
 			static Delegate cb_onEdgeDragStarted_II;
 			static IntPtr id_onEdgeDragStarted_II;
