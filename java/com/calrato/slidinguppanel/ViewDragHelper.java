@@ -151,7 +151,7 @@ public class ViewDragHelper {
     private int mPointersDown;
 
     public static ViewDragHelper create(ViewGroup forParent, Callback cb) {
-        return create(forParent, (Interpolator) null, cb);
+        return create(forParent, null, cb);
     }
 
     public static ViewDragHelper create(ViewGroup forParent, Interpolator interpolator, Callback cb) {
