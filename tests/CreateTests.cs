@@ -1,7 +1,6 @@
 using Android.App;
 using Android.Views;
 using Android.Widget;
-using Com.Calrato.Slidinguppanel;
 using Xunit;
 
 namespace Com.Calrato.Slidinguppanel.Tests
@@ -12,7 +11,7 @@ namespace Com.Calrato.Slidinguppanel.Tests
 			public override bool TryCaptureView (View child, int pointerId) => true;
 		}
 
-		// Job 1: a helper made for a layout, with its settings from the configuration.
+		// A helper made for a layout, with its settings from the configuration.
 		[Fact]
 		public void CreateGivesTheConfiguredSettings ()
 		{

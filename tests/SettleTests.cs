@@ -23,7 +23,7 @@ namespace Com.Calrato.Slidinguppanel.Tests
 				Thread.Sleep (16);
 		}
 
-		// Job 4: a release settles the view where the callback chooses.
+		// A release settles the view where the callback chooses.
 		[Fact]
 		public void AReleaseSettlesTheViewAtTheChosenEnd ()
 		{
@@ -103,7 +103,7 @@ namespace Com.Calrato.Slidinguppanel.Tests
 			Assert.Equal (200, panel.Child.Top);
 		}
 
-		// Job 7: abort ends a slide at once, at its end point.
+		// Abort ends a slide at once, at its end point.
 		[Fact]
 		public void AbortPutsASlidingViewAtItsEndAndGoesIdle ()
 		{

@@ -10,7 +10,7 @@ namespace Com.Calrato.Slidinguppanel.Tests
 {
 	public class TouchTests
 	{
-		// Job 2: a drag by touch, taken over by the parent and let go.
+		// A drag by touch, taken over by the parent and let go.
 		[Fact]
 		public void DragMovesTheChildByTheClampedMotionAndReleasesIt ()
 		{
@@ -56,7 +56,7 @@ namespace Com.Calrato.Slidinguppanel.Tests
 			Assert.Empty (panel.Callback.Calls);
 		}
 
-		// Job 3: a child captured directly.
+		// A child captured directly.
 		[Fact]
 		public void CaptureChildViewTakesOnlyAChildOfTheParent ()
 		{
@@ -69,7 +69,7 @@ namespace Com.Calrato.Slidinguppanel.Tests
 			Assert.Throws<Java.Lang.Throwable> (() => panel.Helper.CaptureChildView (new View (Application.Context), 0));
 		}
 
-		// Job 5: touches and drags from the tracked edges.
+		// Touches and drags from the tracked edges.
 		[Fact]
 		public void TrackedEdgesReportTouchesAndDragsOnce ()
 		{
@@ -102,7 +102,7 @@ namespace Com.Calrato.Slidinguppanel.Tests
 			Assert.Equal (new [] { "edge touched 1" }, panel.Callback.Calls);
 		}
 
-		// Job 6: the child under a point.
+		// The child under a point.
 		[Fact]
 		public void FindTopChildUnderFollowsTheDrawingOrder ()
 		{
@@ -124,7 +124,7 @@ namespace Com.Calrato.Slidinguppanel.Tests
 			Assert.True (panel.Helper.IsCapturedViewUnder (150, 650));
 		}
 
-		// Job 7: cancel forgets the stream.
+		// Cancel forgets the stream.
 		[Fact]
 		public void CancelForgetsThePointers ()
 		{
@@ -143,7 +143,7 @@ namespace Com.Calrato.Slidinguppanel.Tests
 			public bool Probe (View v, int dx, int dy, int x, int y) => CanScroll (v, false, dx, dy, x, y);
 		}
 
-		// Job 8: whether a descendant under the finger would scroll instead.
+		// Whether a descendant under the finger would scroll instead.
 		[Fact]
 		public void CanScrollFindsAScrollViewThatCanScrollThatWay ()
 		{
